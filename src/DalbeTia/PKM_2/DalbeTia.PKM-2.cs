@@ -1,0 +1,32 @@
+using BepInEx;
+using HarmonyLib;
+using PrineRen;
+using OtherLoader;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+
+namespace DalbeTia.PKM_2;
+
+public partial class PKM_2Plugin : BaseUnityPlugin
+{
+    static PKM_2Plugin()
+    {
+        // Resolved once from the plugin DLL's folder, so RegisterDirectLoad looks for the bundled
+        // assets beside the DLL.
+        BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+    }
+
+    private void Awake()
+    {
+        Logger = base.Logger;
+        LoadAssets();
+    }
+
+    private void LoadAssets()
+    {
+        // Patches are applied before the assets are registered.
+        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "DalbeTia.PKM_2");
+        OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "DalbeTia.PKM_2", "", "", "pkm2", "");
+    }
+}
