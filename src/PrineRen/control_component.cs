@@ -4,14 +4,16 @@ namespace PrineRen;
 
 public partial class control_component : MonoBehaviour
 {
+    public GameObject Rot, Comp, Comp2;
+
     void Start()
     {
     }
 
     void Update()
     {
-        // localEulerAngles.x runs 0 to 360, so a tilt of -10 reads 350 and also counts as past 45.
-        if (Rot.transform.localEulerAngles.x >= 45f){
+        // x runs 0 to 360 (-10 reads 350), so only 45 to 180 counts as past 45.
+        if (Rot.transform.localEulerAngles.x is >= 45f and <= 180f){
             Comp.SetActive(false);
             Comp2.SetActive(true);
         }

@@ -8,8 +8,12 @@ using UnityEngine;
 
 namespace DalbeTia.PKM_2;
 
+[BepInPlugin("DalbeTia.PKM_2", "PKM-2", "1.0.0")]
 public partial class PKM_2Plugin : BaseUnityPlugin
 {
+    public static string BasePath;
+    public static new BepInEx.Logging.ManualLogSource Logger;
+
     static PKM_2Plugin()
     {
         // Resolved once from the plugin DLL's folder, so RegisterDirectLoad looks for the bundled
